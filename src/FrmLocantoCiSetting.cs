@@ -6,7 +6,6 @@ using System.Runtime.Remoting.Messaging;
 using System.Security.Policy;
 using System.Windows.Forms;
 using Sunny.UI;
-using Sunny.UI.Win32;
 
 namespace Obsalin
 {
