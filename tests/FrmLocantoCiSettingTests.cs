@@ -59,7 +59,7 @@ public class FrmLocantoCiSettingTests
 		var cfg = Stored();
 		using var form = new FrmLocantoCiSetting(new AppSession("locanto", "Locanto", cfg));
 		Assert.Equal(DialogResult.OK, ShowDialogAndClick(form, () => form.AcceptButton));
-		AssertShows(form, cfg, "rahasia");
+		AssertShows(form, Stored(), "rahasia");
 		var lang = CT.Current;
 		Assert.Equal((lang.Options, lang.Filters, lang.Username, lang.Password, lang.IsSaveOnlyHasPhone, lang.NextPage, lang.Seconds, lang.FilterBlockedUrls, lang.ResetDefault),
 			(Text(form, "TabOptions"), Text(form, "TabFilters"), Text(form, "LblUsername"), Text(form, "LblPassword"), Text(form, "IsSaveOnlyHasPhone"), Text(form, "LblIntervalNextPage"), Text(form, "LblSecond3"), Text(form, "LblFilterUrls"), Text(form, "BtnReset")));
