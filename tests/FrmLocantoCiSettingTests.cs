@@ -68,7 +68,7 @@ public class FrmLocantoCiSettingTests
 		using var again = new FrmLocantoCiSetting(new AppSession("locanto", "Locanto", cfg));
 		Assert.Equal(DialogResult.Cancel, ShowDialogAndClick(again, () => again.CancelButton));
 	}
-	
+
 	[Fact]
 	public void ChoosingAPhoneFormatSetsItAndRebuildsTheInfo()
 	{
