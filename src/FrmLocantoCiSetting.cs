@@ -133,7 +133,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = lang.IsSaveOnlyHasPhone;
 
             LblInterval.Text = lang.Interval;
-            LblIntervalList.Text = lang.GetDetail;
+            LblIntervalList.Text = lang.GetList;
             LblIntervalNextPage.Text = lang.NextPage;
             LblIntervalDetail.Text = lang.GetDetail;
 

@@ -63,6 +63,7 @@ public class FrmLocantoCiSettingTests
 		var lang = CT.Current;
 		Assert.Equal((lang.Options, lang.Filters, lang.Username, lang.Password, lang.IsSaveOnlyHasPhone, lang.NextPage, lang.Seconds, lang.FilterBlockedUrls, lang.ResetDefault),
 			(Text(form, "TabOptions"), Text(form, "TabFilters"), Text(form, "LblUsername"), Text(form, "LblPassword"), Text(form, "IsSaveOnlyHasPhone"), Text(form, "LblIntervalNextPage"), Text(form, "LblSecond3"), Text(form, "LblFilterUrls"), Text(form, "BtnReset")));
+		Assert.Equal((lang.GetList, lang.GetDetail), (Text(form, "LblIntervalList"), Text(form, "LblIntervalDetail")));
 		Assert.Contains(form, App.TranslateForms);
 
 		using var again = new FrmLocantoCiSetting(new AppSession("locanto", "Locanto", cfg));
