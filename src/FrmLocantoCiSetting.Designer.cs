@@ -336,7 +336,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(500, 460);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmLocantoCiSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmLocantoCiSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();

@@ -68,7 +68,7 @@ namespace Obsalin
             }
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmLocantoCiSetting_Load(object sender, EventArgs e)
         {
             this.SetCfg(Session.Cfg);
             SdhInit = true;
