@@ -148,7 +148,6 @@ namespace Obsalin
         public void SetFilterPhoneInitial()
         {
             string html = "";
-            html = "";
 
             try
             {
@@ -174,7 +173,7 @@ namespace Obsalin
 
             } catch(Exception ex)
             {
-                App.Debug(""+ ex.Message, "डखखऋख");
+                App.Debug(ex.Message, "डखखऋख");
             }
             this.FilterPhoneInitialInfo.Text =  html + "}s" + BaseConfig<CT>.Current.PhoneInitial;
         }
